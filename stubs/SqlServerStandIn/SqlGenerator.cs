@@ -20,7 +20,6 @@ namespace SqlServerStandIn
             { DbExpressionKind.Plus, " + " }, { DbExpressionKind.Minus, " - " }, { DbExpressionKind.Multiply, " * " },
             { DbExpressionKind.Divide, " / " }, { DbExpressionKind.Modulo, " % " },
             { DbExpressionKind.InnerJoin, " INNER JOIN " }, { DbExpressionKind.LeftOuterJoin, " LEFT OUTER JOIN " },
-            { DbExpressionKind.FullOuterJoin, " FULL OUTER JOIN " },
         };
 
         private static readonly string[] Aggregates = { "Count", "BigCount", "Sum", "Avg", "Min", "Max" };
