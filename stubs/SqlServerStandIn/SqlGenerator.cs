@@ -77,7 +77,7 @@ namespace SqlServerStandIn
                     return "SELECT * FROM (" + Relation(limit.Argument) + ") LIMIT " + Scalar(limit.Limit);
                 case DbDistinctExpression distinct:
                     return "SELECT DISTINCT * FROM (" + Relation(distinct.Argument) + ")";
-                case DbJoinExpression join:
+                case DbJoinExpression join when join.ExpressionKind != DbExpressionKind.FullOuterJoin:
                     return "SELECT " + Select(Columns(join.Left, join.Right)) + " FROM " + From(join.Left)
                         + Operators[join.ExpressionKind] + From(join.Right) + " ON " + Scalar(join.JoinCondition);
                 case DbCrossJoinExpression cross:
