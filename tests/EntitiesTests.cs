@@ -28,7 +28,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo.Tests
                 db.AddTomod_Empresas(mod_Empresas.Createmod_Empresas("E1", "Vidrios"));
 
                 var proyecto = mod_Proyectos.Createmod_Proyectos("P1", "0001", "Copa alta", "Abierto", "Marca", "Cliente",
-                    Fecha, Fecha, Fecha, Fecha, Fecha, 30, 0, 0, "Jefe", "Delegado", "Diseño", 1000, "Camión", "EXW",
+                    Fecha, Fecha, Fecha, Fecha, DateTime.SpecifyKind(Fecha, DateTimeKind.Utc), 30, 0, 0, "Jefe", "Delegado", "Diseño", 1000, "Camión", "EXW",
                     "Madrid", Fecha, Fecha, 12.5, 2.25, 0.3, 2250, Fecha, Fecha, "E1", "T1");
                 foreach (var fase in new[] { Fase("F1", "Diseño", 1), Fase("F2", "Molde", 2) })
                 {
@@ -46,6 +46,8 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo.Tests
                 var proyecto = db.mod_Proyectos.Where(p => p.idEmpresa == "E1").OrderBy(p => p.numero).First();
                 Assert.Equal("Vidrios", proyecto.mod_Empresas.nombre);
                 Assert.Equal(Fecha, proyecto.fechaCreacion);
+                // A datetime column keeps no DateTimeKind: a UTC value is stored as the same time of day.
+                Assert.Equal(1, db.mod_Proyectos.Count(p => p.fechaFinReal == Fecha));
                 Assert.Equal(2.25, proyecto.precioCotizacion);
                 Assert.Equal(new[] { "Diseño", "Molde" }, proyecto.mod_Fases.OrderBy(f => f.orden).Select(f => f.nombre));
                 Assert.Equal(new[] { "TA2", "TA3" }, proyecto.mod_Fases.First(f => f.id == "F2").mod_Tareas.Select(t => t.id).OrderBy(id => id));

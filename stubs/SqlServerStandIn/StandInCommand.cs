@@ -68,11 +68,13 @@ namespace SqlServerStandIn
 
         public override int ExecuteNonQuery()
         {
+            BindDateTimesWithoutKind();
             return command.ExecuteNonQuery();
         }
 
         public override object ExecuteScalar()
         {
+            BindDateTimesWithoutKind();
             return command.ExecuteScalar();
         }
 
@@ -88,7 +90,21 @@ namespace SqlServerStandIn
 
         protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior)
         {
+            BindDateTimesWithoutKind();
             return new StandInDataReader(command.ExecuteReader(behavior), resultTypes);
+        }
+
+        // SQL Server's datetime keeps no DateTimeKind. SQLite would write a UTC value with a "Z" suffix, which then
+        // neither equals the same time of day nor reads back unchanged, so each value is bound without its kind.
+        private void BindDateTimesWithoutKind()
+        {
+            foreach (SQLiteParameter parameter in command.Parameters)
+            {
+                if (parameter.Value is DateTime value)
+                {
+                    parameter.Value = DateTime.SpecifyKind(value, DateTimeKind.Unspecified);
+                }
+            }
         }
 
         public object Clone()
