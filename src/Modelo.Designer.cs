@@ -6,7 +6,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
     
     #region Entidades
     /// <summary>
-    /// No Metadoc comments were found for adm_VistaPresentacion.
+    /// No Metadata Documentation available.
     /// </summary>
     [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DesarrolloNuevoProductoModel", Name="adm_VistaPresentacion")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
@@ -35,7 +35,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         #region Primitive Properties
     
         /// <summary>
-        /// No Metadoc comments were found for id.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -62,7 +62,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         partial void OnidChanged();
     
         /// <summary>
-        /// No Metadoc comments were found for nombre.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -86,7 +86,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         partial void OnnombreChanged();
     
         /// <summary>
-        /// No Metadoc comments were found for metodos.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -110,7 +110,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         partial void OnmetodosChanged();
     
         /// <summary>
-        /// No Metadoc comments were found for eventos.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -134,7 +134,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         partial void OneventosChanged();
     
         /// <summary>
-        /// No Metadoc comments were found for idPresentacion.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -158,7 +158,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         partial void OnidPresentacionChanged();
     
         /// <summary>
-        /// No Metadoc comments were found for idRol.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -182,7 +182,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         partial void OnidRolChanged();
     
         /// <summary>
-        /// No Metadoc comments were found for idFase.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -211,7 +211,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         #region Navigation Properties
     
         /// <summary>
-        /// No Metadoc comments were found for adm_Fases.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
@@ -229,7 +229,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
             }
         }
         /// <summary>
-        /// No Metadoc comments were found for adm_Fases.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -248,7 +248,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
             }
         }
         /// <summary>
-        /// No Metadoc comments were found for adm_Presentaciones.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
@@ -266,7 +266,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
             }
         }
         /// <summary>
-        /// No Metadoc comments were found for adm_Presentaciones.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -285,7 +285,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
             }
         }
         /// <summary>
-        /// No Metadoc comments were found for adm_Roles.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
@@ -303,7 +303,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
             }
         }
         /// <summary>
-        /// No Metadoc comments were found for adm_Roles.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -322,7 +322,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
             }
         }
         /// <summary>
-        /// No Metadoc comments were found for adm_VistaCampoPresentacion.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
@@ -346,7 +346,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         #endregion
     }
     /// <summary>
-    /// No Metadoc comments were found for base_Accesos.
+    /// No Metadata Documentation available.
     /// </summary>
     [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DesarrolloNuevoProductoModel", Name="base_Accesos")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
@@ -381,7 +381,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         #region Primitive Properties
     
         /// <summary>
-        /// No Metadoc comments were found for id.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -408,7 +408,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         partial void OnidChanged();
     
         /// <summary>
-        /// No Metadoc comments were found for crear.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -432,7 +432,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         partial void OncrearChanged();
     
         /// <summary>
-        /// No Metadoc comments were found for editar.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -456,7 +456,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         partial void OneditarChanged();
     
         /// <summary>
-        /// No Metadoc comments were found for borrar.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -480,7 +480,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         partial void OnborrarChanged();
     
         /// <summary>
-        /// No Metadoc comments were found for ver.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -504,7 +504,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         partial void OnverChanged();
     
         /// <summary>
-        /// No Metadoc comments were found for idModelo.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -528,7 +528,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         partial void OnidModeloChanged();
     
         /// <summary>
-        /// No Metadoc comments were found for idRol.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -552,7 +552,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         partial void OnidRolChanged();
     
         /// <summary>
-        /// No Metadoc comments were found for idFase.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -581,7 +581,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         #region Navigation Properties
     
         /// <summary>
-        /// No Metadoc comments were found for base_Fases.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
@@ -599,7 +599,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
             }
         }
         /// <summary>
-        /// No Metadoc comments were found for base_Fases.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -618,7 +618,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
             }
         }
         /// <summary>
-        /// No Metadoc comments were found for base_Modelos.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
@@ -636,7 +636,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
             }
         }
         /// <summary>
-        /// No Metadoc comments were found for base_Modelos.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -655,7 +655,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
             }
         }
         /// <summary>
-        /// No Metadoc comments were found for base_Roles.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
@@ -673,7 +673,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
             }
         }
         /// <summary>
-        /// No Metadoc comments were found for base_Roles.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -695,7 +695,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         #endregion
     }
     /// <summary>
-    /// No Metadoc comments were found for base_CamposModelos.
+    /// No Metadata Documentation available.
     /// </summary>
     [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DesarrolloNuevoProductoModel", Name="base_CamposModelos")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
@@ -734,7 +734,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         #region Primitive Properties
     
         /// <summary>
-        /// No Metadoc comments were found for id.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -761,7 +761,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         partial void OnidChanged();
     
         /// <summary>
-        /// No Metadoc comments were found for nombre.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -785,7 +785,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         partial void OnnombreChanged();
     
         /// <summary>
-        /// No Metadoc comments were found for nombreInterno.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -809,7 +809,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         partial void OnnombreInternoChanged();
     
         /// <summary>
-        /// No Metadoc comments were found for tipo.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -833,7 +833,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         partial void OntipoChanged();
     
         /// <summary>
-        /// No Metadoc comments were found for tipoInterno.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -857,7 +857,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         partial void OntipoInternoChanged();
     
         /// <summary>
-        /// No Metadoc comments were found for titulo.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -881,7 +881,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         partial void OntituloChanged();
     
         /// <summary>
-        /// No Metadoc comments were found for descripcion.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -905,7 +905,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         partial void OndescripcionChanged();
     
         /// <summary>
-        /// No Metadoc comments were found for esClave.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -929,7 +929,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         partial void OnesClaveChanged();
     
         /// <summary>
-        /// No Metadoc comments were found for esIndice.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -953,7 +953,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         partial void OnesIndiceChanged();
     
         /// <summary>
-        /// No Metadoc comments were found for esObligatorio.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -977,7 +977,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         partial void OnesObligatorioChanged();
     
         /// <summary>
-        /// No Metadoc comments were found for idReferencia.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -1001,7 +1001,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         partial void OnidReferenciaChanged();
     
         /// <summary>
-        /// No Metadoc comments were found for idModelo.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -1030,7 +1030,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         #region Navigation Properties
     
         /// <summary>
-        /// No Metadoc comments were found for base_Modelos.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
@@ -1048,7 +1048,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
             }
         }
         /// <summary>
-        /// No Metadoc comments were found for base_Modelos.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -1067,7 +1067,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
             }
         }
         /// <summary>
-        /// No Metadoc comments were found for base_CamposPresentacion.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]

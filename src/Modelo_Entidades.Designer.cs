@@ -3,7 +3,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
     #region Entidades
     
     /// <summary>
-    /// No Metadoc comments were found for zz_CamposModelos.
+    /// No Metadata Documentation available.
     /// </summary>
     [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="MELREVO_DesarrolloNuevoProducto_Modelo", Name="zz_CamposModelos")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
@@ -37,7 +37,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         #endregion
         #region Primitive Properties
         /// <summary>
-        /// No Metadoc comments were found for IdCampoModelo.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -64,7 +64,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         partial void OnIdCampoModeloChanged();
     
         /// <summary>
-        /// No Metadoc comments were found for Nombre.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -88,7 +88,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         partial void OnNombreChanged();
     
         /// <summary>
-        /// No Metadoc comments were found for Tipo.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -112,7 +112,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         partial void OnTipoChanged();
     
         /// <summary>
-        /// No Metadoc comments were found for IdReferencia.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -136,7 +136,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         partial void OnIdReferenciaChanged();
     
         /// <summary>
-        /// No Metadoc comments were found for EsClave.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -160,7 +160,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         partial void OnEsClaveChanged();
     
         /// <summary>
-        /// No Metadoc comments were found for EsIndice.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -184,7 +184,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         partial void OnEsIndiceChanged();
     
         /// <summary>
-        /// No Metadoc comments were found for EsNullable.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -213,7 +213,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         #region Navigation Properties
         
         /// <summary>
-        /// No Metadoc comments were found for Related zz_Modelos.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
@@ -231,7 +231,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
             }
         }
         /// <summary>
-        /// No Metadoc comments were found for Related zz_Modelos.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -255,7 +255,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
     }
     
     /// <summary>
-    /// No Metadoc comments were found for zz_Fichas.
+    /// No Metadata Documentation available.
     /// </summary>
     [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="MELREVO_DesarrolloNuevoProducto_Modelo", Name="zz_Fichas")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
@@ -281,7 +281,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         #endregion
         #region Primitive Properties
         /// <summary>
-        /// No Metadoc comments were found for IdFicha.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -308,7 +308,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         partial void OnIdFichaChanged();
     
         /// <summary>
-        /// No Metadoc comments were found for Nombre.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -332,7 +332,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         partial void OnNombreChanged();
     
         /// <summary>
-        /// No Metadoc comments were found for Clave.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -356,7 +356,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         partial void OnClaveChanged();
     
         /// <summary>
-        /// No Metadoc comments were found for Descripcion.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -380,7 +380,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         partial void OnDescripcionChanged();
     
         /// <summary>
-        /// No Metadoc comments were found for Extension.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -404,7 +404,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         partial void OnExtensionChanged();
     
         /// <summary>
-        /// No Metadoc comments were found for Eventos.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -433,7 +433,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         #region Navigation Properties
         
         /// <summary>
-        /// No Metadoc comments were found for Related zz_CamposFichas.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
@@ -454,7 +454,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
             }
         }
         /// <summary>
-        /// No Metadoc comments were found for Related zz_Modelos.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
@@ -472,7 +472,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
             }
         }
         /// <summary>
-        /// No Metadoc comments were found for Related zz_Modelos.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -496,7 +496,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
     }
     
     /// <summary>
-    /// No Metadoc comments were found for zz_FuentesInternas.
+    /// No Metadata Documentation available.
     /// </summary>
     [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="MELREVO_DesarrolloNuevoProducto_Modelo", Name="zz_FuentesInternas")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
@@ -524,7 +524,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         #endregion
         #region Primitive Properties
         /// <summary>
-        /// No Metadoc comments were found for IdFuente.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -551,7 +551,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         partial void OnIdFuenteChanged();
     
         /// <summary>
-        /// No Metadoc comments were found for Nombre.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -575,7 +575,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         partial void OnNombreChanged();
     
         /// <summary>
-        /// No Metadoc comments were found for Datos.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -599,7 +599,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         partial void OnDatosChanged();
     
         /// <summary>
-        /// No Metadoc comments were found for Configuracion.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -627,7 +627,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
     }
     
     /// <summary>
-    /// No Metadoc comments were found for zz_FuentesNavision.
+    /// No Metadata Documentation available.
     /// </summary>
     [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="MELREVO_DesarrolloNuevoProducto_Modelo", Name="zz_FuentesNavision")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
@@ -653,7 +653,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         #endregion
         #region Primitive Properties
         /// <summary>
-        /// No Metadoc comments were found for IdFuente.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -680,7 +680,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         partial void OnIdFuenteChanged();
     
         /// <summary>
-        /// No Metadoc comments were found for Nombre.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -704,7 +704,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         partial void OnNombreChanged();
     
         /// <summary>
-        /// No Metadoc comments were found for Configuracion.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -728,7 +728,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         partial void OnConfiguracionChanged();
     
         /// <summary>
-        /// No Metadoc comments were found for CampoValor.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -752,7 +752,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         partial void OnCampoValorChanged();
     
         /// <summary>
-        /// No Metadoc comments were found for CampoMostrar.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -776,7 +776,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         partial void OnCampoMostrarChanged();
     
         /// <summary>
-        /// No Metadoc comments were found for Concatenar.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -804,7 +804,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
     }
     
     /// <summary>
-    /// No Metadoc comments were found for zz_Listados.
+    /// No Metadata Documentation available.
     /// </summary>
     [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="MELREVO_DesarrolloNuevoProducto_Modelo", Name="zz_Listados")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
@@ -832,7 +832,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         #endregion
         #region Primitive Properties
         /// <summary>
-        /// No Metadoc comments were found for IdListado.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -859,7 +859,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         partial void OnIdListadoChanged();
     
         /// <summary>
-        /// No Metadoc comments were found for Nombre.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -883,7 +883,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         partial void OnNombreChanged();
     
         /// <summary>
-        /// No Metadoc comments were found for Clave.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -907,7 +907,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         partial void OnClaveChanged();
     
         /// <summary>
-        /// No Metadoc comments were found for Descripcion.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -931,7 +931,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         partial void OnDescripcionChanged();
     
         /// <summary>
-        /// No Metadoc comments were found for EsME.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -960,7 +960,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         #region Navigation Properties
         
         /// <summary>
-        /// No Metadoc comments were found for Related zz_CamposListados.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
@@ -981,7 +981,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
             }
         }
         /// <summary>
-        /// No Metadoc comments were found for Related zz_Modelos.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
@@ -999,7 +999,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
             }
         }
         /// <summary>
-        /// No Metadoc comments were found for Related zz_Modelos.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -1023,7 +1023,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
     }
     
     /// <summary>
-    /// No Metadoc comments were found for zz_Modelos.
+    /// No Metadata Documentation available.
     /// </summary>
     [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="MELREVO_DesarrolloNuevoProducto_Modelo", Name="zz_Modelos")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
@@ -1047,7 +1047,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         #endregion
         #region Primitive Properties
         /// <summary>
-        /// No Metadoc comments were found for IdModelo.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -1074,7 +1074,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         partial void OnIdModeloChanged();
     
         /// <summary>
-        /// No Metadoc comments were found for Nombre.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -1103,7 +1103,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
         #region Navigation Properties
         
         /// <summary>
-        /// No Metadoc comments were found for Related zz_Accesos.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
@@ -1124,7 +1124,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
             }
         }
         /// <summary>
-        /// No Metadoc comments were found for Related zz_CamposModelos.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
@@ -1145,7 +1145,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
             }
         }
         /// <summary>
-        /// No Metadoc comments were found for Related zz_Fichas.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
@@ -1166,7 +1166,7 @@ namespace MELREVO.DesarrolloNuevoProducto.Modelo
             }
         }
         /// <summary>
-        /// No Metadoc comments were found for Related zz_Listados.
+        /// No Metadata Documentation available.
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
